@@ -50,7 +50,7 @@ namespace Plugin
         {
             [HarmonyPostfix]
             [HarmonyPatch(typeof(CustomFileListCtrl), nameof(CustomFileListCtrl.UpdateCategory))]
-            private static void CreateHook(CustomFileListCtrl __instance)
+            private static void UpdateCategoryPostfix(CustomFileListCtrl __instance)
             {
                 var rt = __instance.GetComponent<RectTransform>();
                 // A negative anchorMin.y places the lower anchor below the parent's bottom edge,
